@@ -93,12 +93,12 @@ public class QuizController : MonoBehaviour
         if (lvl == 1) WonTrophie("YOUR_ACHIEVEMENT_ID_FIRST_LEVEL");
 
 		timerOn = true;
+		SaveState (lvl);
 		// The question pool is chosen from the saved LevelMax, not from the local level.
 		questions.NewQuestion (PlayerPrefs.GetInt ("LevelMax", 0));
 		if (questionText) questionText.text = questions.question;
 		if (answers) answers.SetAnswers (questions.answer, questions.rightAnswer);
 		if (prizeTable) prizeTable.SetLevel (level);
-		SaveState (lvl);
 	}
 
     void SaveState (int lvl)
@@ -266,6 +266,7 @@ public class QuizController : MonoBehaviour
 	{
 		PlayerPrefs.SetInt ("Level", 0);
 		PlayerPrefs.SetInt ("QuestionId", -1);
+		PlayerPrefs.SetInt ("LevelMax", 0);
 		SceneManager.LoadScene ("MainMenu");
 	}
 
@@ -285,6 +286,7 @@ public class QuizController : MonoBehaviour
 
     public void Skip ()
     {
+        questions.Confirm ();
         SetLevel (level);
     }
 

@@ -1206,7 +1206,7 @@ public class QuizQuestions {
 		byte[] counter;
 
 		// The levels map as follows: below 2 (negatives included) is very easy, 2–5 is easy, 6–10
-		// is medium, and 11–12 is hard.
+		// is medium, and 11 and above is hard.
 		if (level < 2) {
 			list = listVeryEasy;
 			counter = quizCounter.countVeryEasy;
@@ -1220,9 +1220,8 @@ public class QuizQuestions {
 			list = listHard;
 			counter = quizCounter.countHard;
 		} else {
-			// Level 13 and above goes back to the easy list and its counts, not the hard one.
-			list = listEasy;
-			counter = quizCounter.countEasy;
+			list = listHard;
+			counter = quizCounter.countHard;
 		}
 		int counterId;
 		// -1 means no question is pending. GetInt also returns this default when the key has never
