@@ -12,7 +12,7 @@ using UnityEngine.UI;
 
 public class QuizScene
 {
-	public List<GameObject> objects = new List<GameObject> ();
+	readonly List<GameObject> objects = new List<GameObject> ();
 	public QuizController quiz;
 	public PrizeTable prizeTable;
 	public Answers answers;

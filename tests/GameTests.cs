@@ -163,7 +163,7 @@ public class GameTests : QuizTest
 	}
 
 	[Fact]
-	public void LifelinesWorkOnceAGameAndCostTheNoHelpAchievement ()
+	public void LifelinesWorkOnceAGameAndCostTheNoHelpAchievementAsASlowAnswerCostsTheFastTenOne ()
 	{
 		var scene = StartScene ();
 		int right = scene.answers.rightAnswer;
@@ -191,10 +191,10 @@ public class GameTests : QuizTest
 		Assert.Equal (question, scene.questionText.text);
 		Assert.DoesNotContain (true, scene.answers.fiftyFiftyOut);
 
+		Run (scene, 12f, 0.5f);
 		AnswerRight (scene, 14);
 		Answer (scene, Right (scene));
-		Assert.Contains ("YOUR_ACHIEVEMENT_ID_WINNER", PlayGames.achievements);
-		Assert.DoesNotContain ("YOUR_ACHIEVEMENT_ID_NO_HELP", PlayGames.achievements);
+		Assert.Equal (new[] { "YOUR_ACHIEVEMENT_ID_FIRST_LEVEL", "YOUR_ACHIEVEMENT_ID_WINNER" }, PlayGames.achievements);
 	}
 
 	[Fact]
