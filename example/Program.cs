@@ -20,10 +20,14 @@ public class QuizScene
 	public PopUp popUp;
 	public Timer timer;
 	public Text questionText;
+	public ScreenRatio canvas;
+	public TranslateShare share;
+	public TranslateImage rate;
 
 	public static QuizScene Build ()
 	{
 		var scene = new QuizScene ();
+		scene.canvas = scene.Add<ScreenRatio> ("Canvas");
 		scene.quiz = scene.Add<QuizController> ("Quiz");
 		scene.questionText = scene.Add<Text> ("Question");
 		scene.timer = scene.Add<Timer> ("Timer");
@@ -58,6 +62,14 @@ public class QuizScene
 		popUp.quit = Panel ("Quit");
 		popUp.congratulations = Panel ("Congratulations");
 
+		scene.share = scene.Add<Image> ("Share").gameObject.AddComponent<TranslateShare> ();
+		scene.share.shareBR = new Sprite { name = "ShareBR" };
+		scene.share.shareUS = new Sprite { name = "ShareUS" };
+		scene.rate = scene.Add<TranslateImage> ("Rate");
+		scene.Add<Image> ("Icon", scene.rate.gameObject);
+		scene.rate.defaultSprite = new Sprite { name = "RateDefault" };
+		scene.rate.portSprite = new Sprite { name = "RatePort" };
+
 		scene.quiz.prizeTable = scene.prizeTable;
 		scene.quiz.help = scene.help;
 		scene.quiz.popUp = popUp;
@@ -71,7 +83,7 @@ public class QuizScene
 	T Add<T> (string name, GameObject parent = null) where T : Component, new ()
 	{
 		var gameObject = new GameObject (name);
-		if (parent) gameObject.transform.SetParent (parent.transform);
+		if (canvas) gameObject.transform.SetParent ((parent ? parent : canvas.gameObject).transform);
 		objects.Add (gameObject);
 		return gameObject.AddComponent<T> ();
 	}
@@ -103,10 +115,14 @@ public class QuizScene
 	{
 		var ladder = prizeTable.values.Reverse ().Select (row =>
 			(row.image.enabled ? " > " : "   ") + row.postion.text.PadLeft (2) + "  " + row.value.text);
+		var shareImage = share.gameObject.GetComponent<Image> ();
+		var rateImage = rate.gameObject.GetComponentInChildren<Image> ();
 		var lifelines = (help.fiftyFiftyButton.activeSelf ? "50 " : "") + (help.skipButton.activeSelf ? "skip" : "");
 		return string.Join ("\n", ladder) + "\n\n" + questionText.text + "\n"
 			+ string.Join ("\n", answers.texts.Select ((text, i) => "abcd"[i] + ") " + text.text.Replace ("\n", " "))) + "\n"
-			+ "Lifelines: " + lifelines + "\n" + popUp.message.text + "\nCommands: " + string.Join (", ", Buttons ().Keys);
+			+ "Lifelines: " + lifelines + "\n"
+			+ "Share and rate buttons: " + shareImage.sprite.name + ", " + rateImage.overrideSprite.name + "\n"
+			+ popUp.message.text + "\nCommands: " + string.Join (", ", Buttons ().Keys);
 	}
 }
 

@@ -49,24 +49,10 @@ public class QuestionTests : QuizTest
 		WriteCounts (28, counts => { Array.Fill (counts, (byte)1); counts[0] = 0; });
 		Application.systemLanguage = language;
 
-		Assert.Equal (firstQuestion, StartScene ().questionText.text);
-
-		var rate = new GameObject ("Rate");
-		var icon = new GameObject ("Icon").AddComponent<Image> ();
-		icon.transform.SetParent (rate.transform);
-		var translateImage = rate.AddComponent<TranslateImage> ();
-		translateImage.defaultSprite = new Sprite ();
-		translateImage.portSprite = new Sprite ();
-		rate.SendMessage ("Start");
-		Assert.Same (portuguese ? translateImage.portSprite : translateImage.defaultSprite, icon.overrideSprite);
-
-		var share = new GameObject ("Share");
-		var shareImage = share.AddComponent<Image> ();
-		var translateShare = share.AddComponent<TranslateShare> ();
-		translateShare.shareBR = new Sprite ();
-		translateShare.shareUS = new Sprite ();
-		share.SendMessage ("Start");
-		Assert.Same (portuguese ? translateShare.shareBR : translateShare.shareUS, shareImage.sprite);
+		var scene = StartScene ();
+		Assert.Equal (firstQuestion, scene.questionText.text);
+		Assert.Same (portuguese ? scene.rate.portSprite : scene.rate.defaultSprite, scene.rate.gameObject.GetComponentInChildren<Image> ().overrideSprite);
+		Assert.Same (portuguese ? scene.share.shareBR : scene.share.shareUS, scene.share.gameObject.GetComponent<Image> ().sprite);
 	}
 
 	[Theory]
@@ -77,10 +63,8 @@ public class QuestionTests : QuizTest
 	{
 		Screen.width = width;
 		Screen.height = height;
-		var panel = new GameObject ("Panel");
-		panel.AddComponent<ScreenRatio> ();
-		panel.SendMessage ("Start");
-		Assert.Equal (scale, panel.transform.localScale.y, 4);
-		Assert.Equal (1f, panel.transform.localScale.x);
+		var canvas = StartScene ().canvas.transform;
+		Assert.Equal (scale, canvas.localScale.y, 4);
+		Assert.Equal (1f, canvas.localScale.x);
 	}
 }
