@@ -139,8 +139,10 @@ public class QuizController : MonoBehaviour
 
             if (timeLeft <= 0)
             {
+                timerOn = false;
                 // At level 0 nothing has been won yet, so no previous prize is looked up.
                 popUp.ShowTimeOut(level, level > 0 ? prizeTable.GetValue (level - 1) : " ");
+                PlayerPrefs.SetInt ("QuestionId", -1);
                 PlayerPrefs.SetInt ("LevelMax", 0);
                 SaveState (0);
             }

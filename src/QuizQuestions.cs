@@ -1240,8 +1240,8 @@ public class QuizQuestions {
 			// row comes back after a restart until Confirm clears it.
 			PlayerPrefs.SetInt ("QuestionId", counterId);
 		} else {
-			// A pending index is not counted again. It carries no level, so it is read against
-			// whichever list this call's level selects.
+			// A pending index is not counted again. It carries no level, so every path that resets
+			// the level clears it.
 			counterId = PlayerPrefs.GetInt ("QuestionId");
 		}
 			

@@ -83,12 +83,21 @@ public class GameTests : QuizTest
 		Assert.Contains ("100", scene.popUp.message.text);
 		Assert.Equal ("0", scene.timer.text1.text);
 		Assert.Equal (0, PlayerPrefs.GetInt ("Level"));
+		int timeBonus = PlayerPrefs.GetInt ("TimeBonus");
+		Run (scene, 2f, 0.5f);
+		Assert.Equal (timeBonus, PlayerPrefs.GetInt ("TimeBonus"));
 
 		Click (scene, "again");
 		Run (scene, 0.02f);
 		Assert.False (scene.popUp.timeOut.activeSelf);
 		Assert.Equal (new[] { 0 }, Highlighted (scene));
 		Assert.Equal ("60", scene.timer.text1.text);
+
+		AnswerRight (scene, 2);
+		Run (scene, 61f, 0.5f);
+		scene = StartScene ();
+		Assert.Equal (new[] { 0 }, Highlighted (scene));
+		Assert.Equal (new[] { 5, 1, 0, 0 }, Asked (Counts ()));
 	}
 
 	[Fact]
