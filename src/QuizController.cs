@@ -187,6 +187,7 @@ public class QuizController : MonoBehaviour
 
             if (level == LEVEL_MAX)
             {
+                PlayerPrefs.SetInt ("Level", 0);
                 PlayerPrefs.SetInt ("LevelMax", 0);
                 WonTrophie("YOUR_ACHIEVEMENT_ID_WINNER");
                 if (noHelp) WonTrophie("YOUR_ACHIEVEMENT_ID_NO_HELP");

@@ -152,6 +152,9 @@ public class GameTests : QuizTest
 		Console.SetOut (console);
 		Assert.Contains ("facebook.com/sharer", output.ToString ());
 		Assert.Contains ("play.google.com/store/apps/details?id=com.obvotra.quiz", output.ToString ());
+
+		scene = StartScene ();
+		Assert.Equal (new[] { 0 }, Highlighted (scene));
 	}
 
 	[Fact]
