@@ -835,7 +835,7 @@ public class QuizQuestions {
 	"Freddie Mercury", "Prince", "Elvis Costello", "Alice Cooper", "Freddie Mercury",},
 	
 	{"O que o termo música|‘adagio’ significa?",
-	"Lento", "Rápido", "Alto", "Silencioso", "Adagio significa rápido",},
+	"Lento", "Rápido", "Alto", "Silencioso", "Adagio significa lento",},
 	
 	{"Rum branco, leite de coco e suco de abacaxi é?",
 	"Pina colada", "Mojito", "Bloody Mary", "White Russian", "Pina colada",},
