@@ -114,7 +114,7 @@ public class QuizController : MonoBehaviour
         
         if (timeSuspense > 0)
         {
-            timeSuspense -= Time.fixedDeltaTime;
+            timeSuspense -= Time.deltaTime;
             if (timeSuspense <= 0)
             {
                 timeSuspense = 0;

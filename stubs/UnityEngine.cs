@@ -155,7 +155,6 @@ namespace UnityEngine
 	public static class Time
 	{
 		public static float deltaTime;
-		public static float fixedDeltaTime = 0.02f;
 	}
 
 	public static class Mathf
