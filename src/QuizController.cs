@@ -275,6 +275,7 @@ public class QuizController : MonoBehaviour
 
 	public void OnClickClosePopUp ()
 	{
+		timerOn = true;
 		if (popUp) popUp.Hide ();
 	}
 
