@@ -1160,33 +1160,33 @@ public class QuizQuestions {
 	// para favorecer as perguntas menos escolhidas
 	private int Randomize(byte[] counter) {
 		int i;
-		// Despite its name, max holds the smallest count seen so far. It starts at int.MaxValue so
-		// the first element always replaces it, because a byte count can never reach that value.
-		int max = int.MaxValue;
-		int listMax = 0;
+		// lowest starts at int.MaxValue so the first element always replaces it, because a byte
+		// count can never reach that value.
+		int lowest = int.MaxValue;
+		int lowestCount = 0;
 		int finalCounter = 0;
 		int listSize = counter.Length;
 
 		// Descobre a menor contagem e quantas vezes ela aparece
 		for (i = 0; i < listSize; i++){
-			if (counter [i] < max) {
-				max = counter [i];
-				// A strictly smaller count restarts the tally at 1, so listMax ends up counting
+			if (counter [i] < lowest) {
+				lowest = counter [i];
+				// A strictly smaller count restarts the tally at 1, so lowestCount ends up counting
 				// only the entries equal to the final minimum.
-				listMax = 1;
+				lowestCount = 1;
 			}
-			else if(counter [i] == max)
-				listMax++;
+			else if(counter [i] == lowest)
+				lowestCount++;
 		}
 		// Random.Range with int arguments excludes the upper bound, so finalCounter falls in
-		// 0..listMax-1. For counts {2,1,3,1} the minimum is 1 and listMax is 2, so finalCounter is
-		// 0 or 1, and the method returns index 1 or index 3.
-		if (listMax <= 1) finalCounter = 0;
-		else finalCounter = UnityEngine.Random.Range (0, listMax);
+		// 0..lowestCount-1. For counts {2,1,3,1} the minimum is 1 and lowestCount is 2, so
+		// finalCounter is 0 or 1, and the method returns index 1 or index 3.
+		if (lowestCount <= 1) finalCounter = 0;
+		else finalCounter = UnityEngine.Random.Range (0, lowestCount);
 
 		// Percorre os índices com a menor contagem até encontrar o finalCounter-ésimo
 		for (i = 0; i < listSize; i++){
-			if (counter [i] == max) {
+			if (counter [i] == lowest) {
 				// Each minimum-count entry uses up one step. The entry that takes finalCounter
 				// below zero is the chosen one, so a finalCounter of 0 picks the first minimum.
 				finalCounter--;
