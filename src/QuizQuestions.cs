@@ -1117,10 +1117,7 @@ public class QuizQuestions {
 	/// line break plus "b".
 	/// </summary>
 	private string BreakLine(string text) {
-		string k;
-		k = text.Replace ('|', '\n');
-
-		return k;
+		return text.Replace ('|', '\n');
 	}
 
 	private void ShuffleAnswer(string[,] list, int pos) {
