@@ -1121,7 +1121,7 @@ public class QuizQuestions {
 	}
 
 	private void ShuffleAnswer(string[,] list, int pos) {
-		int i, counter, random;
+		int i, swap, random;
 		// Each entry is a column offset among the four choices, and offset 0 is the right answer
 		// in column 1. Every swap below keeps this a permutation, so each choice is shown exactly
 		// once.
@@ -1133,9 +1133,9 @@ public class QuizQuestions {
 			for (i = 0; i < 4; i++) {
 				// The upper bound is exclusive, so this gives 0..3, a valid index into rdm.
 				random = UnityEngine.Random.Range(0, 4);
-				counter = rdm [random];
+				swap = rdm [random];
 				rdm [random] = rdm [i];
-				rdm [i] = counter;
+				rdm [i] = swap;
 			}	
 		}
 
