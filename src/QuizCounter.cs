@@ -40,19 +40,19 @@ public class QuizCounter {
 
 	public void Resize (byte[] counter, int size)
 	{
-		byte[] newSize = new byte[size];
+		byte[] resized = new byte[size];
 		Debug.Log ("**RESIZE HERE**");
-		for (int i=0; i < newSize.Length; i++)
+		for (int i=0; i < resized.Length; i++)
 		{
-			if (i < counter.Length) newSize[i] = counter[i];
-			else newSize[i] = 0;
+			if (i < counter.Length) resized[i] = counter[i];
+			else resized[i] = 0;
 		}
 		// The target field is found by reference. An array that is not one of the four fields gets
 		// a resized copy that is thrown away.
-		if (counter == countVeryEasy) countVeryEasy = newSize;
-		else if (counter == countEasy) countEasy = newSize;
-		else if (counter == countMedium) countMedium = newSize;
-		else if (counter == countHard) countHard = newSize;
+		if (counter == countVeryEasy) countVeryEasy = resized;
+		else if (counter == countEasy) countEasy = resized;
+		else if (counter == countMedium) countMedium = resized;
+		else if (counter == countHard) countHard = resized;
 	}
 
 	void ClearCounter (byte[] list)
