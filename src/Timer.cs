@@ -19,10 +19,10 @@ public class Timer : MonoBehaviour
 
     }
 
-    public void SetTime(float fv)
+    public void SetTime(float seconds)
     {
         // The cast truncates, so 2.9 shows as 2. Negative times show as 0.
-        int t = (int)fv;
+        int t = (int)seconds;
         if(t < 0)
         {
             t = 0;
