@@ -10,11 +10,11 @@ public class ScreenRatio : MonoBehaviour
     // Use this for initialization
     void Start()
     {
-        float ratio = (float)Screen.height / (float)Screen.width;
-        float needWidthH = ratio * workWidth;
+        float ratio = (float)Screen.height / Screen.width;
+        float neededHeight = ratio * workWidth;
         // Example: a 1920x1080 screen gives 0.5625 * 1280 = 720, so scale 0.96. Only Y is scaled,
         // clamped to scaleMin..scaleMax.
-        float scale = needWidthH / workHeight;
+        float scale = neededHeight / workHeight;
         if(scale > scaleMax)
         {
             scale = scaleMax;
