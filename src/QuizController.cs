@@ -343,15 +343,15 @@ public class QuizController : MonoBehaviour
 
         // The time budget is 60 seconds per level, and each unused second adds 1000. For example,
         // level 5 with timeBonus 120 gives (300 - 120) * 1000 = 180000.
-        int num = level * 60 - timeBonus;
-        if (num > 0) score += (num*1000);
+        int unusedSeconds = level * 60 - timeBonus;
+        if (unusedSeconds > 0) score += (unusedSeconds*1000);
         
 
         // Scores of zero or below are never reported.
         if(score > 0) PlayGamesPlatform.Instance.ReportScore(score, "YOUR_LEADERBOARD_ID", (bool success) => {});
 
         Debug.Log("Money:" + money);
-        Debug.Log("Time:" + num);
+        Debug.Log("Time:" + unusedSeconds);
         Debug.Log("Score:" + score);
     }
 }
