@@ -1213,9 +1213,6 @@ public class QuizQuestions {
 		} else if (level < 11) {
 			list = listMedium;
 			counter = quizCounter.countMedium;
-		} else if (level < 13) {
-			list = listHard;
-			counter = quizCounter.countHard;
 		} else {
 			list = listHard;
 			counter = quizCounter.countHard;
